@@ -24,7 +24,7 @@ namespace Ixdalin.Omneo.FirmwareUploadTool.Upload.OMS.Example
             try
             {
                 object value = Convert.ChangeType(number, Enum.GetUnderlyingType(type));
-                return Enum.IsDefined(type, value) ? Enum.ToObject(type, value).ToString() : "undefined";
+                return Enum.GetName(type, value) ?? "undefined";
             }
             catch (OverflowException)
             {
